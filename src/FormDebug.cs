@@ -7,6 +7,191 @@ namespace SAM_98_1
 {
     public partial class FormDebug : Form
     {
+        private FormMain parentForm;
+        private Bitmap[] bitmap = { new Bitmap(16, 16), new Bitmap(16, 16) };
+        private Byte[] receivedData = new Byte[1024];
+        private int receiveLen = 0;
+        private int state = 0;
+        private int handshakeTimes = 0;
+        private bool isEnterDebug = false;
+        private bool isDebuging = false;
+        private bool saveAsFlg = false;
+        private string saveFileName = "";
+        private int debugDataLen = 0xB0;
+        private Byte[] realTimeDebugData = new Byte[4];
+
+        public FormDebug(FormMain parent)
+        {
+            InitializeComponent();
+            parentForm = parent;
+        }
+
+        /// <summary>
+        /// The designer holds the English captions. The band is shown with freqBandChange cleared,
+        /// so opening the window does not ask to clear the data.
+        /// </summary>
+        private void FormDebug_Load(object sender, EventArgs e)
+        {
+            if (!parentForm.isEnglish)
+            {
+                this.Text = "调试";
+                label28.Text = "机型";
+                label29.Text = "频段";
+                label30.Text = "密码";
+                tabPage1.Text = "调试";
+                button1.Text = "读取";
+                button2.Text = "写入";
+                button5.Text = "打开";
+                button3.Text = "保存";
+                button4.Text = "暂停调试";
+                button6.Text = "启动调试";
+            }
+            pictureBox1.Image = (Image)(bitmap[0]);
+            parentForm.freqBandChange = false;
+            cbFreqBand.SelectedIndex = parentForm.programData[parentForm.freqBandOffset];
+            parentForm.freqBandChange = true;
+            dispSet();
+            display();
+        }
+
+        /// <summary>
+        /// Shows the tuning block: the password up to its first 0 byte, and each slider pair n from
+        /// debugDataOffset + n + 17. Nothing is sent unless a live session is running.
+        /// </summary>
+        private void display()
+        {
+            string password = "";
+            for (int i = 0; i < 6 && parentForm.programData[parentForm.debugDataOffset + i + 12] != 0; i++)
+            {
+                password += (char)parentForm.programData[parentForm.debugDataOffset + i + 12];
+            }
+            tbSuperPwd.Text = password;
+            numericUpDown28.Value = parentForm.programData[parentForm.debugDataOffset + 45];
+            numericUpDown29.Value = parentForm.programData[parentForm.debugDataOffset + 46];
+            numericUpDown30.Value = parentForm.programData[parentForm.debugDataOffset + 47];
+            numericUpDown31.Value = parentForm.programData[parentForm.debugDataOffset + 48];
+            numericUpDown32.Value = parentForm.programData[parentForm.debugDataOffset + 49];
+            numericUpDown33.Value = parentForm.programData[parentForm.debugDataOffset + 50];
+            numericUpDown34.Value = parentForm.programData[parentForm.debugDataOffset + 51];
+            numericUpDown35.Value = parentForm.programData[parentForm.debugDataOffset + 52];
+            numericUpDown36.Value = parentForm.programData[parentForm.debugDataOffset + 53];
+            numericUpDown37.Value = parentForm.programData[parentForm.debugDataOffset + 54];
+            numericUpDown38.Value = parentForm.programData[parentForm.debugDataOffset + 55];
+            numericUpDown39.Value = parentForm.programData[parentForm.debugDataOffset + 56];
+            numericUpDown40.Value = parentForm.programData[parentForm.debugDataOffset + 57];
+            numericUpDown41.Value = parentForm.programData[parentForm.debugDataOffset + 58];
+            numericUpDown42.Value = parentForm.programData[parentForm.debugDataOffset + 59];
+            numericUpDown43.Value = parentForm.programData[parentForm.debugDataOffset + 60];
+            numericUpDown44.Value = parentForm.programData[parentForm.debugDataOffset + 61];
+            numericUpDown45.Value = parentForm.programData[parentForm.debugDataOffset + 62];
+            numericUpDown46.Value = parentForm.programData[parentForm.debugDataOffset + 63];
+            numericUpDown47.Value = parentForm.programData[parentForm.debugDataOffset + 64];
+            numericUpDown48.Value = parentForm.programData[parentForm.debugDataOffset + 65];
+            numericUpDown49.Value = parentForm.programData[parentForm.debugDataOffset + 66];
+            numericUpDown50.Value = parentForm.programData[parentForm.debugDataOffset + 67];
+            numericUpDown51.Value = parentForm.programData[parentForm.debugDataOffset + 68];
+            numericUpDown52.Value = parentForm.programData[parentForm.debugDataOffset + 69];
+            numericUpDown53.Value = parentForm.programData[parentForm.debugDataOffset + 70];
+        }
+
+        /// <summary>
+        /// Live tuning frame: 0x44, group, index, value. The radio must answer a single 6.
+        /// </summary>
+        private void sendDebugData(int group, int index, int value)
+        {
+            if (isDebuging)
+            {
+                realTimeDebugData[0] = 0x44;
+                realTimeDebugData[1] = (Byte)group;
+                realTimeDebugData[2] = (Byte)index;
+                realTimeDebugData[3] = (Byte)value;
+                receiveLen = 0;
+                sp_SendData(realTimeDebugData, realTimeDebugData.Length);
+                sp_DataReceive();
+                if (!(sp_IsEqual(receivedData, "\x06", 0, 1) && (receiveLen == 1)))
+                {
+                    if (parentForm.isEnglish)
+                    {
+                        MessageBox.Show("No Ack！", "Error");
+                    }
+                    else
+                    {
+                        MessageBox.Show("无应答！", "错误提示");
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the label captions for band index 0.
+        /// </summary>
+        private void text134to176()
+        {
+            label1.Text = "155";
+            label2.Text = "140";
+            label3.Text = "150";
+            label4.Text = "160";
+            label5.Text = "170";
+            label6.Text = "176";
+            label15.Text = "140";
+            label16.Text = "150";
+            label17.Text = "160";
+            label18.Text = "170";
+            label19.Text = "176";
+            label31.Text = "140";
+            label32.Text = "150";
+            label33.Text = "160";
+            label34.Text = "170";
+            label35.Text = "176";
+            label44.Text = "140";
+            label45.Text = "150";
+            label46.Text = "160";
+            label47.Text = "170";
+            label48.Text = "176";
+        }
+
+        /// <summary>
+        /// Sets the label captions for band index 1.
+        /// </summary>
+        private void text240to260()
+        {
+            label1.Text = "250";
+            label2.Text = "246";
+            label3.Text = "256";
+            label4.Text = "260";
+            label15.Text = "246";
+            label16.Text = "256";
+            label17.Text = "260";
+            label31.Text = "246";
+            label32.Text = "256";
+            label33.Text = "260";
+            label44.Text = "246";
+            label45.Text = "256";
+            label46.Text = "260";
+        }
+
+        /// <summary>
+        /// Shows the first rows slider rows of the tab page and hides the rest. Row r sits at
+        /// y = 8 + 25 r.
+        /// </summary>
+        private void visibleRows(int rows)
+        {
+            foreach (Control control in tabPage1.Controls)
+            {
+                control.Visible = (control.Top - 8) / 25 < rows;
+            }
+        }
+
+        private void visible134to176() { visibleRows(5); }
+
+        private void visible240to260() { visibleRows(3); }
+
+        private void visible330to390() { visibleRows(7); }
+
+        private void visible400to480() { visibleRows(9); }
+
+        private void visible400to520() { visibleRows(13); }
+
         /// <summary>
         /// Sets the label captions for band index 2. Unlike the two 400 MHz-range methods, it
         /// leaves label10, label23, label39 and label52 as they were, so dispSet must still call
