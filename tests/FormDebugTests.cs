@@ -16,6 +16,7 @@ public class FormDebugTests : IDisposable
     private readonly Rig rig;
     private readonly FormMain main = new FormMain();
     private readonly FormDebug debug;
+    private readonly Dialogs dialogs = new Dialogs();
 
     public FormDebugTests(Rig rig)
     {
@@ -27,8 +28,9 @@ public class FormDebugTests : IDisposable
 
     public void Dispose()
     {
-        debug.Close();
+        dialogs.Answering(debug.Close);
         main.Dispose();
+        dialogs.Dispose();
     }
 
     private T Get<T>(string name) where T : Control
@@ -36,18 +38,9 @@ public class FormDebugTests : IDisposable
         return (T)debug.Controls.Find(name, true)[0];
     }
 
-    private string[] Answering(Action action, params string[] answers)
-    {
-        using (Dialogs dialogs = new Dialogs(answers))
-        {
-            action();
-            return dialogs.Messages.ToArray();
-        }
-    }
-
     private string[] Click(string button, params string[] answers)
     {
-        return Answering(Get<Button>(button).PerformClick, answers);
+        return dialogs.Answering(Get<Button>(button).PerformClick, answers);
     }
 
     [Fact]
@@ -120,14 +113,14 @@ public class FormDebugTests : IDisposable
         ComboBox band = Get<ComboBox>("cbFreqBand");
         main.programData[Block + 45] = 9;
 
-        Assert.Single(Answering(() => band.SelectedIndex = 2, "Yes"));
+        Assert.Single(dialogs.Answering(() => band.SelectedIndex = 2, "Yes"));
         Assert.Equal(0, main.programData[Block + 45]);
         Assert.Equal(2, main.programData[main.freqBandOffset]);
         Assert.Equal("370", Get<Label>("label1").Text);
         Assert.True(Get<TrackBar>("trackBar34").Visible);
         Assert.False(Get<TrackBar>("trackBar35").Visible);
 
-        Assert.Single(Answering(() => band.SelectedIndex = 0, "No"));
+        Assert.Single(dialogs.Answering(() => band.SelectedIndex = 0, "No"));
         Assert.Equal(2, band.SelectedIndex);
         Assert.Equal(2, main.programData[main.freqBandOffset]);
     }

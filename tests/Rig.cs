@@ -52,22 +52,34 @@ public class Rig : IDisposable
 }
 
 /// <summary>
-/// Answers the dialogs that come up while it lives, in order, as a user would: a message box by
-/// the text of its button (OK when no answer is left), a file dialog with a file name. Keeps the
-/// text of each message box.
+/// Answers every dialog that comes up during an action, as a user would: a message box by the text
+/// of its button, a file dialog with a file name; OK when no answer is left.
 /// </summary>
 public class Dialogs : IDisposable
 {
-    public List<string> Messages = new List<string>();
-    private Queue<string> answers;
+    private List<string> messages = new List<string>();
+    private Queue<string> answers = new Queue<string>();
     private HashSet<Form> answered = new HashSet<Form>();
     private System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
-    public Dialogs(string[] answers)
+    public Dialogs()
     {
-        this.answers = new Queue<string>(answers);
         timer.Tick += Answer;
+    }
+
+    /// <summary>
+    /// Runs the action with the answers given, in order; returns the texts of its message boxes.
+    /// The timer is started on the action's thread, where the dialogs run their loops.
+    /// </summary>
+    public string[] Answering(Action action, params string[] answers)
+    {
+        messages.Clear();
+        answered.Clear();
+        this.answers = new Queue<string>(answers);
         timer.Start();
+        action();
+        timer.Stop();
+        return messages.ToArray();
     }
 
     private static IEnumerable<Control> All(Control parent)
@@ -80,17 +92,20 @@ public class Dialogs : IDisposable
         foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !answered.Contains(f)).ToList())
         {
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            List<ComboBox> boxes = All(form).Where(c => c.GetType() == typeof(ComboBox)).Cast<ComboBox>().ToList();
             string answer = answers.Count > 0 ? answers.Peek() : "OK";
-            ComboBox fileName = form.GetType().Name == "DialogForm" ? boxes.First(c => !c.Items.Contains(c.Text)) : null;
-            Button button = All(form).OfType<Button>().FirstOrDefault(b => b.Text == (fileName == null ? answer : "Save") || (fileName != null && b.Text == "Open"));
+            ComboBox fileName = null;
+            if (form.GetType().Name == "DialogForm")
+            {
+                fileName = All(form).Where(c => c.GetType() == typeof(ComboBox)).Cast<ComboBox>().First(c => !c.Items.Contains(c.Text));
+            }
+            Button button = All(form).OfType<Button>().FirstOrDefault(b => fileName == null ? b.Text == answer : (b.Text == "Save" || b.Text == "Open"));
             if ((text == null && fileName == null) || button == null)
             {
                 continue;
             }
             if (text != null)
             {
-                Messages.Add((string)text.GetValue(form));
+                messages.Add((string)text.GetValue(form));
             }
             else
             {
