@@ -398,8 +398,8 @@ namespace SAM_98_1
                             // Switch to the parameter block: 0xb0 = 176 bytes starting at 0x1b0.
                             // State 3 fetches it in pieces of 32, 32, 32, 32, 32 and 16 bytes, at
                             // 0x1b0, 0x1d0, 0x1f0, 0x210, 0x230 and 0x250.
-                            address = 0x1b0;
-                            length = 0xb0;
+                            address = parentForm.debugDataOffset;
+                            length = debugDataLen;
                             receiveLen = 0;
                             state = 3;
                         }

@@ -812,8 +812,8 @@ namespace SAM_98_1
                             sp_DataAppend(parentForm.programData, startIndex, receivedData, 4, dataLen);
                             // Moves on to the second block: 0xB0 bytes starting at 0x1B0, which
                             // ends just before 0x260.
-                            startIndex = 0x1B0;
-                            dataLenLeft = 0xB0;
+                            startIndex = parentForm.debugDataOffset;
+                            dataLenLeft = debugDataLen;
                             receiveLen = 0;
                             state = 3;
                         }
@@ -1161,8 +1161,8 @@ namespace SAM_98_1
                         {
                             progressBar2.Value += progressBar2.Step;
                             sp_DataAppend(parentForm.programData, startIndex, receivedData, 4, dataLen);
-                            startIndex = 0x1B0;
-                            dataLenLeft = 0xB0;
+                            startIndex = parentForm.debugDataOffset;
+                            dataLenLeft = debugDataLen;
                             receiveLen = 0;
                             state = 3;
                         }
@@ -1256,10 +1256,10 @@ namespace SAM_98_1
             //写入0x3D0－0x3D7的8个字节
             dataLen = 8;
             SendData[0] = 0x57;
-            SendData[1] = (Byte)(0x3D0 >> 8);
-            SendData[2] = unchecked((Byte)0x3D0);
+            SendData[1] = (Byte)(parentForm.freqBandOffset >> 8);
+            SendData[2] = (Byte)parentForm.freqBandOffset;
             SendData[3] = (Byte)dataLen;
-            sp_DataAppend(SendData, 4, parentForm.programData, 0x3D0, dataLen);
+            sp_DataAppend(SendData, 4, parentForm.programData, parentForm.freqBandOffset, dataLen);
             sp_SendData(SendData, dataLen + 4);
             progressBar2.Value += progressBar2.Step;
 
