@@ -46,7 +46,7 @@ namespace SAM_98_1
                 button4.Text = "暂停调试";
                 button6.Text = "启动调试";
             }
-            pictureBox1.Image = (Image)(bitmap[0]);
+            pictureBox1.Image = bitmap[0];
             parentForm.freqBandChange = false;
             cbFreqBand.SelectedIndex = parentForm.programData[parentForm.freqBandOffset];
             parentForm.freqBandChange = true;
@@ -345,13 +345,13 @@ namespace SAM_98_1
             {
                 tbSuperPwd.UseSystemPasswordChar = false;
                 tbSuperPwd.UseSystemPasswordChar = false;
-                pictureBox1.Image = (Image)(bitmap[1]);
+                pictureBox1.Image = bitmap[1];
             }
             else
             {
                 tbSuperPwd.UseSystemPasswordChar = true;
                 tbSuperPwd.UseSystemPasswordChar = true;
-                pictureBox1.Image = (Image)(bitmap[0]);
+                pictureBox1.Image = bitmap[0];
             }
         }
 
@@ -361,7 +361,7 @@ namespace SAM_98_1
         /// </summary>
         private void cbModel_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsLetterOrDigit(e.KeyChar)) && e.KeyChar != (char)13 && e.KeyChar != 8)
+            if (!(char.IsLetterOrDigit(e.KeyChar)) && e.KeyChar != 13 && e.KeyChar != 8)
             {
                 e.Handled = true;
             }
@@ -373,7 +373,7 @@ namespace SAM_98_1
         /// </summary>
         private void tbSuperPwd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsLetterOrDigit(e.KeyChar)) && e.KeyChar != (char)13 && e.KeyChar != 8)
+            if (!(char.IsLetterOrDigit(e.KeyChar)) && e.KeyChar != 13 && e.KeyChar != 8)
             {
                 e.Handled = true;
             }
@@ -1380,7 +1380,7 @@ namespace SAM_98_1
         /// </summary>
         private void trackBar28_Scroll(object sender, EventArgs e)
         {
-            numericUpDown28.Value = (decimal)trackBar28.Value;
+            numericUpDown28.Value = trackBar28.Value;
             parentForm.programData[parentForm.debugDataOffset + 45] = (byte)trackBar28.Value;
         }
 
@@ -1394,7 +1394,7 @@ namespace SAM_98_1
 
         private void trackBar29_Scroll(object sender, EventArgs e)
         {
-            numericUpDown29.Value = (decimal)trackBar29.Value;
+            numericUpDown29.Value = trackBar29.Value;
             parentForm.programData[parentForm.debugDataOffset + 46] = (byte)trackBar29.Value;
         }
 
@@ -1408,7 +1408,7 @@ namespace SAM_98_1
 
         private void trackBar30_Scroll(object sender, EventArgs e)
         {
-            numericUpDown30.Value = (decimal)trackBar30.Value;
+            numericUpDown30.Value = trackBar30.Value;
             parentForm.programData[parentForm.debugDataOffset + 47] = (byte)trackBar30.Value;
         }
 
@@ -1422,7 +1422,7 @@ namespace SAM_98_1
 
         private void trackBar31_Scroll(object sender, EventArgs e)
         {
-            numericUpDown31.Value = (decimal)trackBar31.Value;
+            numericUpDown31.Value = trackBar31.Value;
             parentForm.programData[parentForm.debugDataOffset + 48] = (byte)trackBar31.Value;
         }
 
@@ -1436,7 +1436,7 @@ namespace SAM_98_1
 
         private void trackBar32_Scroll(object sender, EventArgs e)
         {
-            numericUpDown32.Value = (decimal)trackBar32.Value;
+            numericUpDown32.Value = trackBar32.Value;
             parentForm.programData[parentForm.debugDataOffset + 49] = (byte)trackBar32.Value;
         }
 
@@ -1450,7 +1450,7 @@ namespace SAM_98_1
 
         private void trackBar33_Scroll(object sender, EventArgs e)
         {
-            numericUpDown33.Value = (decimal)trackBar33.Value;
+            numericUpDown33.Value = trackBar33.Value;
             parentForm.programData[parentForm.debugDataOffset + 50] = (byte)trackBar33.Value;
         }
 
@@ -1464,7 +1464,7 @@ namespace SAM_98_1
 
         private void trackBar34_Scroll(object sender, EventArgs e)
         {
-            numericUpDown34.Value = (decimal)trackBar34.Value;
+            numericUpDown34.Value = trackBar34.Value;
             parentForm.programData[parentForm.debugDataOffset + 51] = (byte)trackBar34.Value;
         }
 
@@ -1478,7 +1478,7 @@ namespace SAM_98_1
 
         private void trackBar35_Scroll(object sender, EventArgs e)
         {
-            numericUpDown35.Value = (decimal)trackBar35.Value;
+            numericUpDown35.Value = trackBar35.Value;
             parentForm.programData[parentForm.debugDataOffset + 52] = (byte)trackBar35.Value;
         }
 
@@ -1492,7 +1492,7 @@ namespace SAM_98_1
 
         private void trackBar36_Scroll(object sender, EventArgs e)
         {
-            numericUpDown36.Value = (decimal)trackBar36.Value;
+            numericUpDown36.Value = trackBar36.Value;
             parentForm.programData[parentForm.debugDataOffset + 53] = (byte)trackBar36.Value;
         }
 
@@ -1506,7 +1506,7 @@ namespace SAM_98_1
 
         private void trackBar37_Scroll(object sender, EventArgs e)
         {
-            numericUpDown37.Value = (decimal)trackBar37.Value;
+            numericUpDown37.Value = trackBar37.Value;
             parentForm.programData[parentForm.debugDataOffset + 54] = (byte)trackBar37.Value;
         }
 
@@ -1520,7 +1520,7 @@ namespace SAM_98_1
 
         private void trackBar38_Scroll(object sender, EventArgs e)
         {
-            numericUpDown38.Value = (decimal)trackBar38.Value;
+            numericUpDown38.Value = trackBar38.Value;
             parentForm.programData[parentForm.debugDataOffset + 55] = (byte)trackBar38.Value;
         }
 
