@@ -299,7 +299,7 @@ namespace SAM_98_1
                             {
                                 parentForm.sp.Close();
                             }
-                            catch (Exception err)
+                            catch (Exception)
                             {
                             }
                             return;
@@ -331,7 +331,7 @@ namespace SAM_98_1
                             {
                                 parentForm.sp.Close();
                             }
-                            catch (Exception err)
+                            catch (Exception)
                             {
                             }
                             return;
@@ -361,7 +361,7 @@ namespace SAM_98_1
                             {
                                 parentForm.sp.Close();
                             }
-                            catch (Exception err)
+                            catch (Exception)
                             {
                             }
                             return;
@@ -420,7 +420,7 @@ namespace SAM_98_1
                             {
                                 parentForm.sp.Close();
                             }
-                            catch (Exception err)
+                            catch (Exception)
                             {
                             }
                             return;
@@ -475,7 +475,7 @@ namespace SAM_98_1
                                 {
                                     parentForm.sp.Close();
                                 }
-                                catch (Exception err)
+                                catch (Exception)
                                 {
                                 }
                                 return;
@@ -533,7 +533,7 @@ namespace SAM_98_1
                                     {
                                         parentForm.sp.Close();
                                     }
-                                    catch (Exception err)
+                                    catch (Exception)
                                     {
                                     }
                                 }
@@ -557,7 +557,7 @@ namespace SAM_98_1
                             {
                                 parentForm.sp.Close();
                             }
-                            catch (Exception err)
+                            catch (Exception)
                             {
                             }
                             return;
@@ -624,7 +624,7 @@ namespace SAM_98_1
                     {
                         parentForm.sp.Close();
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
                     }
                 }
@@ -698,7 +698,7 @@ namespace SAM_98_1
                     parentForm.sp.Parity = Parity.None;
                     parentForm.sp.Open();
                 }
-                catch (Exception err)
+                catch (Exception)
                 {
                     if (parentForm.isEnglish)
                     {
@@ -741,7 +741,7 @@ namespace SAM_98_1
                     {
                         parentForm.sp.Close();
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
                     }
                 }
