@@ -21,8 +21,8 @@ namespace SAM_98_1
             // Assigning TrackBar.Value in code does not raise Scroll, so the slider and the box do
             // not call each other back in a loop.
             trackBar40.Value = (int)numericUpDown40.Value;
-            // Each pair NN writes programData at debugDataOffset + NN - 17. For example, pair 53
-            // writes offset 70. The (byte) cast keeps only the low 8 bits of the value.
+            // Each pair NN writes programData at debugDataOffset + NN + 17. For example, pair 53
+            // writes offset 70.
             parentForm.programData[parentForm.debugDataOffset + 57] = (byte)(numericUpDown40.Value);
             // The first argument picks a group and the second an index within it. Pairs 41 to 53
             // map in order to group 4, indexes 0 to 12.

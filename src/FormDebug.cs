@@ -381,9 +381,9 @@ namespace SAM_98_1
 
         /// <summary>
         /// Resizes the form and moves the bottom controls to suit the number of slider rows in the
-        /// chosen band. Each band adds 50 px. The form height is always the tab height + 215, and
-        /// the button row sits at the tab height + 136. For example, a tab height of 195 gives a
-        /// form of 410 and a row at y = 331.
+        /// chosen band. The tab is 70 px plus 25 px a row. The form height is always the tab height
+        /// + 215, and the button row sits at the tab height + 136. For example, a tab height of 195
+        /// gives a form of 410 and a row at y = 331.
         /// </summary>
         private void dispSet()
         {
@@ -1361,8 +1361,8 @@ namespace SAM_98_1
         }
 
         /// <summary>
-        /// The up-down control is the only one that sends the value to the radio live. Each slider
-        /// pair n maps to the byte at debugDataOffset + 45 + n and is sent as item n of group 3.
+        /// The up-down control is the only one that sends the value to the radio live. Slider pair
+        /// 28 + n maps to the byte at debugDataOffset + 45 + n and is sent as item n of group 3.
         /// </summary>
         private void numericUpDown28_ValueChanged(object sender, EventArgs e)
         {
